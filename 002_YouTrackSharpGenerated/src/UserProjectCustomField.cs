@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace YouTrackSharp.Generated
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.4.4.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class UserProjectCustomField : BundleProjectCustomField
+    {
+        [Newtonsoft.Json.JsonProperty("bundle", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public UserBundle Bundle { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("defaultValues", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<User> DefaultValues { get; set; }
+
+        [Newtonsoft.Json.JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; } = new Dictionary<string, object>();
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace YouTrackSharp.Generated
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.4.4.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class VcsHostingChangesProcessor : ChangesProcessor
+    {
+        [Newtonsoft.Json.JsonProperty("id", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Id { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("server", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public VcsHostingServer Server { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("path", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Path { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("branchSpecification", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string BranchSpecification { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("committers", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public UserGroup Committers { get; set; }
+
+        [Newtonsoft.Json.JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; } = new Dictionary<string, object>();
+    }
+}
