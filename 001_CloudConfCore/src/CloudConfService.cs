@@ -142,6 +142,7 @@ namespace CloudConf.Core
 				if (response.StatusCode == HttpStatusCode.OK)
 				{
 					var deserializedObject = JsonConvert.DeserializeObject<ResultData>(response.Content);
+					successAction.Invoke(typeof(T) == typeof(string) ? GetValue<T>(deserializedObject.Content) : JsonConvert.DeserializeObject<T>(deserializedObject.Content));
 				}
 				else
 				{

@@ -119,5 +119,17 @@ namespace Backend.Tests
 			Assert.Equal((5, "Loop", SourceType.FastCode), (template.Id, template.Title, template.Source));
 		}
 
+		[Fact]
+		public async Task SendCommandAsyncCallsBackWithResultOrBody()
+		{
+			LogInAsTheExampleDoes();
+			var token = new TaskCompletionSource<string>();
+			CloudConfService.SendCommandAsync<string>(CloudConfService.ServerUrl, "Account/GetToken", new ClientData(), token.SetResult, body => token.SetException(new Exception(body)));
+			Assert.Equal(CloudConfService.GetToken(CloudConfService.ServerUrl), await token.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+
+			var failure = new TaskCompletionSource<string>();
+			CloudConfService.SendCommandAsync<string>(CloudConfService.ServerUrl, "Nowhere", new ClientData(), result => failure.SetException(new Exception(result)), failure.SetResult);
+			Assert.Equal("No such resource: /Nowhere", await failure.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+		}
 	}
 }
