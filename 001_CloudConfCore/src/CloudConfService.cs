@@ -11,8 +11,8 @@ namespace CloudConf.Core
 	public class CloudConfService
 	{
 		public static CookieContainer CookieContainer;
-		public static string ServerUrl = "http://app-server.example";
-		public static string WebSocketUrl = "ws://app-server.example";
+		public static string ServerUrl = "https://app-server.example";
+		public static string WebSocketUrl = "wss://app-server.example";
 		public static string Token { get; set; }
 		/// <summary>
 		/// Uses a fresh cookie jar per attempt and returns the session cookies only when both the
