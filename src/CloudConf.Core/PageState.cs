@@ -8,7 +8,7 @@ namespace CloudConf.Core
 		public PageState()
 		{
 			// Starts as Guid.Empty, so an unset key is sent as all zeros rather than null.
-			ApiKey = new Guid("00000000-0000-0000-0000-000000000000");
+			ApiKey = Guid.Empty;
 		}
 		public Guid ApiKey { get; set; }
 		public string Controller { get; set; }
