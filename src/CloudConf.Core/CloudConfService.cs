@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Threading;
 
 using Newtonsoft.Json;
 
@@ -72,7 +71,6 @@ namespace CloudConf.Core
 			{
 				client.CookieContainer = new CookieContainer();
 			}
-			var waitHandle = new AutoResetEvent(false);
 			IRestResponse<ResultData> response = client.Execute<ResultData>(request);
 			T result;
 
@@ -135,7 +133,6 @@ namespace CloudConf.Core
 			{
 				client.CookieContainer = new CookieContainer();
 			}
-			var waitHandle = new AutoResetEvent(false);
 
 			client.ExecuteAsync(request, response =>
 			{
